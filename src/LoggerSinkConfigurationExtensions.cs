@@ -15,7 +15,7 @@ namespace Plugin.Extension
       this LoggerSinkConfiguration loggerConfiguration,
       IFormatProvider formatProvider = null)
     {
-      return loggerConfiguration.Sink((Serilog.Core.ILogEventSink) new IikoSink(formatProvider));
+      return loggerConfiguration.Sink(new IikoSink(formatProvider));
     }
   }
 }
